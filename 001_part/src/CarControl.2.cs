@@ -427,4 +427,14 @@ public partial class CarControl : MonoBehaviour
 			transform.gameObject.transform.Rotate(0, 90, 0);
 		}
 	}
+
+	/// <summary>
+	/// No start spots of episode 2 exist, so every level of it starts where the Lombard free ride
+	/// starts (see carPosition).
+	/// </summary>
+	public virtual void setCarsPositionForEpisode2()
+	{
+		transform.position = new Vector3(-106.8106f, -0.007391201f, 25);
+		transform.Rotate(0,90,0);
+	}
 }

@@ -26,7 +26,9 @@ public class RateUs : MonoBehaviour {
 	private void OnClick(){
 		if(this.gameObject.name.Equals("rateusBtn")){//when user clicked rateus
 			if(!UserPrefs.isShareTheLove){
-				
+				UserPrefs.isShareTheLove = true;
+				UserPrefs.Save();
+				PlayPref.gameState = PlayPref.GameStatus.ready;
 			}		
 		}
 		if(this.gameObject.name.Equals("skipBtn")){
