@@ -44,7 +44,7 @@ public static class Program
 			case "tilt": Engine.SetAcceleration(new Vector3(float.Parse(words[1], CultureInfo.InvariantCulture), 0, 0)); break;
 			case "click": Click(words[1]); break;
 			case "park": Park(); break;
-			case "leave": Car().SendMessage("OnTriggerExit", LevelSpawing.parkingLot.GetComponent<Collider>()); break;
+			case "leave": Car().SendMessage("OnTriggerExit", Lot().GetComponent<Collider>()); break;
 			case "hit": Hit(words[1]); break;
 			case "show": Show(); break;
 			default: throw new ArgumentException("unknown command");
@@ -78,11 +78,13 @@ public static class Program
 	public static GameObject Car() =>
 		Engine.SceneObjects().FirstOrDefault(o => o.GetComponent<CarControl>() != null) ?? throw new ArgumentException("no car is driven");
 
+	static Transform Lot() => LevelSpawing.parkingLot ? LevelSpawing.parkingLot : throw new ArgumentException("no parking lot");
+
 	/// <summary>Stands the car on the parking lot with its heading; the lot's trigger reports it.</summary>
 	public static void Park()
 	{
 		GameObject car = Car();
-		Transform lot = LevelSpawing.parkingLot;
+		Transform lot = Lot();
 		car.transform.position = lot.position;
 		car.transform.rotation = lot.rotation;
 		car.SendMessage("OnTriggerEnter", lot.GetComponent<Collider>());
@@ -92,9 +94,10 @@ public static class Program
 	/// <summary>The car runs into a body with that tag.</summary>
 	public static void Hit(string tag)
 	{
+		GameObject car = Car();
 		GameObject other = new GameObject("Obstacle") { tag = tag };
 		other.AddComponent<Rigidbody>();
-		Car().SendMessage("OnCollisionEnter", new Collision(other));
+		car.SendMessage("OnCollisionEnter", new Collision(other));
 		UnityEngine.Object.Destroy(other);
 	}
 

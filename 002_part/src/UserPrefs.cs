@@ -21,7 +21,7 @@ public static class UserPrefs {
 	public static float parkingLotLoadingValue;
 	// Free mode: the time bonus for a park, shrinking by timeToRemove after each park.
 	public static float timeToAddAfterThisPark = 30;
-	public static int timeToRemove = 5;
+	public static float timeToRemove = 5;
 	public static float timeToAddAfterTimeOver;
 
 	public static bool isFreeDrivingMode;
