@@ -16,7 +16,6 @@ namespace UnityEngine
 		public bool mute;
 		public bool loop;
 		public float pitch = 1;
-		public AudioClip clip;
 		/// <summary>The clip PlayOneShot was last given.</summary>
 		public AudioClip oneShot;
 

@@ -33,7 +33,6 @@ namespace UnityEngine
 			if (go != null) go.transform.root.gameObject.keptOnLoad = true;
 		}
 
-		public override string ToString() => name;
 	}
 
 	public sealed class GameObject : Object
