@@ -32,7 +32,6 @@ namespace UnityEngine
 			GameObject go = target as GameObject ?? (target as Component)?.gameObject;
 			if (go != null) go.transform.root.gameObject.keptOnLoad = true;
 		}
-
 	}
 
 	public sealed class GameObject : Object
