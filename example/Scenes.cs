@@ -39,12 +39,15 @@ public static class Scenes
 		foreach (string menu in new[] { "CrashedMenu", "TimeOverMenu", "QuitMenu", "StoreMenu", "OutOfCoinsMenu" })
 			Engine.RegisterPrefab(menu, Tagged(menu, menu));
 
-		Engine.RegisterScene(First, () => new GameObject("GameStarting").AddComponent<GameStarting>());
-		Engine.RegisterScene(MainMenu, () =>
+		Engine.RegisterScene(First, () =>
 		{
+			new GameObject("GameStarting").AddComponent<GameStarting>();
 			GameObject music = new GameObject("Music");
 			music.AddComponent<AudioSource>();
 			music.AddComponent<MusicManager>();
+		});
+		Engine.RegisterScene(MainMenu, () =>
+		{
 			new GameObject("PlayPref").AddComponent<PlayPref>();
 			new GameObject("GooglePlayBtn").AddComponent<GooglePlayCenterScript>();
 			new GameObject("GuestBtn").AddComponent<GooglePlayCenterScript>();

@@ -486,14 +486,16 @@ public class JobTests : GameTest
 	}
 
 	[Fact]
-	public void MusicFollowsTheSettingAndSurvivesALevelLoad()
+	public void MusicFollowsTheSettingAndSurvivesEachLoadOnce()
 	{
-		Application.LoadLevel(Scenes.MainMenu);
+		Application.LoadLevel(Scenes.First);
 		Engine.Frames(2);
 		AudioSource music = GameObject.Find("Music").GetComponent<AudioSource>();
 		Assert.True(music.isPlaying);
 		Play(1, 1);
-		Assert.True(music);
+		Application.LoadLevel(Scenes.MainMenu);
+		Engine.Frame();
+		Assert.Same(music.gameObject, Assert.Single(Engine.SceneObjects(), o => o.name == "Music"));
 		Assert.True(music.isPlaying);
 		UserPrefs.isMusic = false;
 		Engine.Frame();
