@@ -14,6 +14,7 @@ public class RuleTests : GameTest
 	[InlineData(180, true)]
 	[InlineData(20, false)]
 	[InlineData(120, false)]
+	[InlineData(340, false)]
 	public void TheHeadingCountsEitherWayAlongTheBay(float turn, bool parks)
 	{
 		Play(1, 1);

@@ -299,6 +299,9 @@ public partial class CarControl : MonoBehaviour
 		float par =Mathf.Abs( LevelSpawing.parkingLot.eulerAngles.y);
 		float car1 = Mathf.Abs(this.gameObject.transform.eulerAngles.y);
 		float angle = Mathf.Abs(par-car1);
+		// A gap above 180 is first taken the short way round: bay at 0, car at 340 gives 20.
+		if(angle>180)
+		angle = 360-angle;
 		if(angle>110)
 		angle = 180-angle;
 
