@@ -189,6 +189,14 @@ public class JobTests : GameTest
 		Assert.True(follow.isCameraMoving);
 		Engine.Frames(250);
 		Assert.False(follow.isCameraMoving);
+
+		// Car 3 of episode 2's level 15 and car 4 of its level 24 park on a bay turned to 90 degrees.
+		foreach (var (level, car) in new[] { (15, 3), (24, 4) })
+		{
+			Play(2, level);
+			while (UserPrefs.currentCarCounter < car) { Program.Park(); Engine.Frames(2); }
+			Assert.Equal(90, Lot.eulerAngles.y, 1);
+		}
 	}
 
 	[Fact]

@@ -210,10 +210,10 @@ public partial class LevelSpawing : MonoBehaviour {
                 parkingLot.position = new Vector3(parkingLot.position.x, 0, parkingLot.position.z);
                 
                 parkingLot.position = new Vector3(parkingLot.position.x, parkingLot.position.y, -26.68687f);
-                // Unlike the other branches, this writes the rotation quaternion directly. It
-                // keeps the current x, z and w components and sets the y component to 180. It does
-                // not add 180 degrees of Euler turn the way Rotate(0, 180, 0) would.
-                parkingLot.rotation = new Quaternion(parkingLot.rotation.x, 180, parkingLot.rotation.z, parkingLot.rotation.w);
+                // Unlike the other branches, this writes the rotation directly. It keeps the
+                // current x and z angles and sets the heading to 180 degrees. It does not add 180
+                // degrees of Euler turn the way Rotate(0, 180, 0) would.
+                parkingLot.rotation = Quaternion.Euler(parkingLot.eulerAngles.x, 180, parkingLot.eulerAngles.z);
             }
 
         }
@@ -304,10 +304,9 @@ public partial class LevelSpawing : MonoBehaviour {
                 parkingLot.position = new Vector3(parkingLot.position.x, 0, parkingLot.position.z);
 
                 parkingLot.position = new Vector3(parkingLot.position.x, parkingLot.position.y, 32.38408f);
-                // This writes the quaternion's y component directly, as in level 9, car 3. It is
-                // not a Rotate call, so it replaces the whole current rotation rather than adding
-                // to it.
-                parkingLot.rotation = new Quaternion(parkingLot.rotation.x, 180, parkingLot.rotation.z, parkingLot.rotation.w);
+                // This sets the heading directly, as in level 9, car 3. It is not a Rotate call,
+                // so it replaces the current heading rather than adding to it.
+                parkingLot.rotation = Quaternion.Euler(parkingLot.eulerAngles.x, 180, parkingLot.eulerAngles.z);
             }
             // Car 3 calls Rotate(0, 0, 0), so it keeps the rotation that car 2's quaternion write
             // left behind.

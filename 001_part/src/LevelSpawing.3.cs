@@ -410,10 +410,9 @@ public partial class LevelSpawing : MonoBehaviour {
 				
 				parkingLot.position = new Vector3(parkingLot.position.x, parkingLot.position.y, -47.78263f);
 				
-				// This writes 90 straight into the quaternion's y component and copies the other
-				// three components unchanged. It does not build the quaternion from an angle in
-				// degrees.
-				parkingLot.rotation = new Quaternion(parkingLot.rotation.x, 90, parkingLot.rotation.z, parkingLot.rotation.w);
+				// This sets the heading to 90 degrees and keeps the x and z angles. It does not add
+				// to the current heading the way Rotate does.
+				parkingLot.rotation = Quaternion.Euler(parkingLot.eulerAngles.x, 90, parkingLot.eulerAngles.z);
 			}
 			else if(UserPrefs.currentCarCounter == 4) {
 				parkingLot.position = new Vector3(99.62258f, parkingLot.position.y, parkingLot.position.z);
@@ -843,9 +842,8 @@ public partial class LevelSpawing : MonoBehaviour {
 				
 				parkingLot.position = new Vector3(parkingLot.position.x, parkingLot.position.y, -30.64669f);
 				
-				// As on level 15, this writes 90 straight into the quaternion's y component and
-				// copies x, z and w unchanged.
-				parkingLot.rotation = new Quaternion(parkingLot.rotation.x, 90, parkingLot.rotation.z, parkingLot.rotation.w);
+				// As on level 15, this sets the heading to 90 degrees and keeps the x and z angles.
+				parkingLot.rotation = Quaternion.Euler(parkingLot.eulerAngles.x, 90, parkingLot.eulerAngles.z);
 			}
 			else {
 				parkingLot.position = new Vector3(-13.02895f, parkingLot.position.y, parkingLot.position.z);
