@@ -244,10 +244,10 @@ public partial class CarControl : MonoBehaviour
 			wheelFL.localEulerAngles = wheelFL.localEulerAngles = new Vector3( wheelFL.localEulerAngles.x, frontWheel1.steerAngle , wheelFL.localEulerAngles.z);
 			wheelFR.localEulerAngles = wheelFR.localEulerAngles = new Vector3( wheelFR.localEulerAngles.x  , frontWheel2.steerAngle, wheelFR.localEulerAngles.z);
 			// rpm*6 turns revolutions per minute into degrees per second (360/60).
-			wheelFR.Rotate(frontWheel1.rpm*6*Time.deltaTime,0,0);
-			wheelFL.Rotate(frontWheel2.rpm*6*Time.deltaTime,0,0);
-			wheelRR.Rotate(rearWheel1.rpm*6*Time.deltaTime,0,0);
-			wheelRL.Rotate(rearWheel2.rpm*6*Time.deltaTime,0,0);
+			wheelFR.Rotate(frontWheel2.rpm*6*Time.deltaTime,0,0);
+			wheelFL.Rotate(frontWheel1.rpm*6*Time.deltaTime,0,0);
+			wheelRR.Rotate(rearWheel2.rpm*6*Time.deltaTime,0,0);
+			wheelRL.Rotate(rearWheel1.rpm*6*Time.deltaTime,0,0);
 		}
 	}
 

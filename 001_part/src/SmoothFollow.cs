@@ -180,9 +180,9 @@ public class SmoothFollow : MonoBehaviour {
 	    Vector3 endPos = new Vector3(startingPos.x,startingPos.y +15,startingPos.z);
 	    while(t < 1.0f ){
 	        // At 60 fps, time scale 1 and duration 2.5, t gains about 0.0067 per frame, so the
-	        // phase takes about 150 frames. Slerp clamps any overshoot past 1.
+	        // phase takes about 150 frames. Lerp clamps any overshoot past 1.
 	        t += Time.deltaTime * (Time.timeScale/transitionDuration);
-	        transform.position = Vector3.Slerp(startingPos, endPos, t);
+	        transform.position = Vector3.Lerp(startingPos, endPos, t);
 	        yield return null;
     	}
     	
@@ -193,7 +193,7 @@ public class SmoothFollow : MonoBehaviour {
 	    t = 0;
 	    while(t < 1.0f ){
 	        t += Time.deltaTime * (Time.timeScale/transitionDuration);
-	        transform.position = Vector3.Slerp(startingPos, endPos, t);
+	        transform.position = Vector3.Lerp(startingPos, endPos, t);
 	        yield return null;
     	}
     	
@@ -203,7 +203,7 @@ public class SmoothFollow : MonoBehaviour {
 	    t = 0;
 	    while(t < 1.0f ){
 	        t += Time.deltaTime * (Time.timeScale/transitionDuration);
-	        transform.position = Vector3.Slerp(startingPos, endPos, t);
+	        transform.position = Vector3.Lerp(startingPos, endPos, t);
 	        yield return null;
     	}
     	

@@ -62,6 +62,7 @@ public class SoldierCamera : MonoBehaviour
 
 	public virtual void GetInputTouch()
 	{
+		bool turned = false;
 		for (int i = 0; i < Input.touchCount; i++)
 		{
 			if (Input.GetTouch(i).phase == TouchPhase.Began)
@@ -76,8 +77,10 @@ public class SoldierCamera : MonoBehaviour
 					aim = !aim;
 			}
 
-			if (Input.GetTouch(i).phase == TouchPhase.Moved)
+			// The axis delta is the same for every finger, so it turns the camera once a frame.
+			if (Input.GetTouch(i).phase == TouchPhase.Moved && !turned)
 			{
+				turned = true;
 				Vector2 speed2 = aim == true ? aimSpeed : speed;
 
 				x += Mathf.Clamp(Input.GetAxis("Mouse X") * speed2.x, -maxSpeed.x, maxSpeed.x) * Time.deltaTime;

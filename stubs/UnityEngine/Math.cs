@@ -31,26 +31,6 @@ namespace UnityEngine
 		public static Vector3 Cross(Vector3 a, Vector3 b) => new Vector3(a.y * b.z - a.z * b.y, a.z * b.x - a.x * b.z, a.x * b.y - a.y * b.x);
 		public static Vector3 Lerp(Vector3 a, Vector3 b, float t) { t = Mathf.Clamp01(t); return a + (b - a) * t; }
 
-		/// <summary>Turns the direction spherically and changes the length linearly; t is clamped to 0..1.</summary>
-		public static Vector3 Slerp(Vector3 a, Vector3 b, float t)
-		{
-			t = Mathf.Clamp01(t);
-			float ma = a.magnitude, mb = b.magnitude;
-			if (ma < 1e-5f || mb < 1e-5f) return Lerp(a, b, t);
-			Vector3 na = a / ma, nb = b / mb;
-			float dot = Mathf.Clamp(Dot(na, nb), -1, 1);
-			Vector3 dir;
-			if (dot > 0.9999f) dir = Lerp(na, nb, t).normalized;
-			else
-			{
-				Vector3 across = (nb - na * dot).normalized;
-				if (across.sqrMagnitude < 1e-10f) across = Cross(na, Math.Abs(na.y) < 0.9f ? up : right).normalized;
-				float angle = (float)Math.Acos(dot) * t;
-				dir = na * (float)Math.Cos(angle) + across * (float)Math.Sin(angle);
-			}
-			return dir * (ma + (mb - ma) * t);
-		}
-
 		public static Vector3 operator +(Vector3 a, Vector3 b) => new Vector3(a.x + b.x, a.y + b.y, a.z + b.z);
 		public static Vector3 operator -(Vector3 a, Vector3 b) => new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
 		public static Vector3 operator -(Vector3 a) => new Vector3(-a.x, -a.y, -a.z);
