@@ -385,6 +385,14 @@ public class JobTests : GameTest
 		Assert.Equal(PlayPref.GameStatus.resume, PlayPref.gameState);
 		Assert.Equal("29", Label("timeLabel"));
 		Assert.Equal(0, Count("TimeOverMenu"));
+
+		// A free ride that runs out of time keeps and saves its parked count as the high score.
+		Play(1, 1, free: true);
+		UserPrefs.noOfParkedCars = 3;
+		Time.timeScale = 100;
+		Engine.Frames(40);
+		Assert.Equal(3, UserPrefs.broadwayHighScore);
+		Assert.Equal(3, PlayerPrefs.GetInt("broadwayHighScore"));
 	}
 
 	[Theory]

@@ -100,7 +100,7 @@ public class Hud : MonoBehaviour {
 					if(GameObject.FindGameObjectWithTag("ParkingLotLoading")){
 						Destroy(GameObject.FindGameObjectWithTag("ParkingLotLoading"));	
 					}
-					if(UserPrefs.isTimeNeedToAdd){
+					if(UserPrefs.isFreeDrivingMode){
 						setFreeModeHighScore();
 					}
 					if(UserPrefs.isFreeDrivingMode){
