@@ -27,7 +27,6 @@ public class GooglePlayCenterScript : MonoBehaviour {
 			
 			GA.API.Design.NewEvent("GooglePlay:User");
 			
-			Application.LoadLevel("MainMenu");	
 			if(UserPrefs.isACHCall){
 				UserPrefs.isACHCall = false;
 			}else if(UserPrefs.isLBCall){

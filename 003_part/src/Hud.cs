@@ -118,9 +118,12 @@ public class Hud : MonoBehaviour {
 			remainingCarSetter();
 			coinsEarnedSetters();
 		}	
-		
+	}//update close
+	
+	// Update is called once per frame
+	void Update () {
 		// Only the MenuBtn instance turns Escape into a pause, so one keypress pauses once.
-		// Outside play, Escape is ignored here.
+		// Outside play, Escape is ignored here. Key-down lasts one frame, so it is read in Update.
 		if(PlayPref.gameState == PlayPref.GameStatus.Started || PlayPref.gameState == PlayPref.GameStatus.BackByAdd){
 			if(Input.GetKeyDown(KeyCode.Escape)){
 				if(gameObject.name.Equals("MenuBtn")){
@@ -128,11 +131,6 @@ public class Hud : MonoBehaviour {
 				}
 			}
 		}
-	}//update close
-	
-	// Update is called once per frame
-	void Update () {
-		
 	}//update close
 	
 	void OnApplicationPause(bool pauseStatus){
@@ -273,33 +271,43 @@ public class Hud : MonoBehaviour {
 	private void deactiveAllCameraControls(){
 		topBtn.target.spriteName = cameraControlImageNameDeactive;
 		topBtn.hoverSprite = cameraControlImageNameDeactive;
+		topBtn.normalSprite = cameraControlImageNameDeactive;
 		
 		centerBtn.target.spriteName = cameraControlImageNameDeactive;
 		centerBtn.hoverSprite = cameraControlImageNameDeactive;
+		centerBtn.normalSprite = cameraControlImageNameDeactive;
 		
 		bottomBtn.target.spriteName = cameraControlImageNameDeactive;
 		bottomBtn.hoverSprite = cameraControlImageNameDeactive;
+		bottomBtn.normalSprite = cameraControlImageNameDeactive;
 		
 		topLeftBtn.target.spriteName = cameraControlImageNameDeactive;
 		topLeftBtn.hoverSprite = cameraControlImageNameDeactive;
+		topLeftBtn.normalSprite = cameraControlImageNameDeactive;
 		
 		topRightBtn.target.spriteName = cameraControlImageNameDeactive;
 		topRightBtn.hoverSprite = cameraControlImageNameDeactive;
+		topRightBtn.normalSprite = cameraControlImageNameDeactive;
 		
 		centerLeftBtn.target.spriteName = cameraControlImageNameDeactive;
 		centerLeftBtn.hoverSprite = cameraControlImageNameDeactive;
+		centerLeftBtn.normalSprite = cameraControlImageNameDeactive;
 		
 		centerRightBtn.target.spriteName = cameraControlImageNameDeactive;
 		centerRightBtn.hoverSprite = cameraControlImageNameDeactive;
+		centerRightBtn.normalSprite = cameraControlImageNameDeactive;
 		
 		bottomLeftBtn.target.spriteName = cameraControlImageNameDeactive;
 		bottomLeftBtn.hoverSprite = cameraControlImageNameDeactive;
+		bottomLeftBtn.normalSprite = cameraControlImageNameDeactive;
 		
 		bottomRightBtn.target.spriteName = cameraControlImageNameDeactive;
 		bottomRightBtn.hoverSprite = cameraControlImageNameDeactive;
+		bottomRightBtn.normalSprite = cameraControlImageNameDeactive;
 		
 		eyeBtn.target.spriteName = cameraControlSideImageNameActive;
 		eyeBtn.hoverSprite = cameraControlSideImageNameActive;
+		eyeBtn.normalSprite = cameraControlSideImageNameActive;
 	}//deactiveAllCameraControls close
 	
 	private void checkCameraControlPressed(){
