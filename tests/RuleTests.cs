@@ -139,6 +139,9 @@ public class RuleTests : GameTest
 		Program.Hit("Walls");
 		Program.Park();
 		Assert.Equal(1, UserPrefs.noOfCarsParkedWithoutDamage);
+		Engine.Frames(2);
+		Program.Park();
+		Assert.Equal(2, UserPrefs.noOfCarsParkedWithoutDamage);
 	}
 
 	[Theory]

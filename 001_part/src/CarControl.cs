@@ -67,7 +67,7 @@ public partial class CarControl : MonoBehaviour
 			levelSpawing.onTriggerParkingPositionFreeMode();
 		else
 			levelSpawing.onTriggerParkingPosition();
-		preFineThisLevel = 0;
+		preFineThisLevel = UserPrefs.coinsFinedThisLevel;
 		isParkingLotIndicator= false;
 		Time.timeScale = 1.0f;
 		carPosition();
