@@ -69,7 +69,7 @@ public class JobTests : GameTest
 		Play(episode, level);
 		Assert.True(GameObject.Find(placeholder));
 		Near(new Vector3(x, y, z), Lot.position);
-		Assert.Equal(PlayPref.GameStatus.start, PlayPref.gameState);
+		Assert.Equal(PlayPref.GameStatus.ready, PlayPref.gameState);
 	}
 
 	[Fact]

@@ -116,7 +116,7 @@ public partial class CarControl : MonoBehaviour
 		}
 		// Input is read only while playing. In other states the torques and angles keep their last
 		// values.
-		if(PlayPref.gameState==PlayPref.GameStatus.start || PlayPref.gameState==PlayPref.GameStatus.Resume)
+		if(PlayPref.gameState==PlayPref.GameStatus.ready || PlayPref.gameState==PlayPref.GameStatus.resume)
 		{
 			if(Steer.forward)
 			{
@@ -366,7 +366,7 @@ public partial class CarControl : MonoBehaviour
 					Destroy(GameObject.FindGameObjectWithTag("ParkingLotLoading")); 
 					isParkingLotIndicator= false;
 				}		
-				PlayPref.gameState = PlayPref.GameStatus.CarCollisionTime;
+				PlayPref.gameState = PlayPref.GameStatus.gameOver;
 				
 				setFreeModeHighScore();         // free driving high score
 			}	
@@ -427,7 +427,7 @@ public partial class CarControl : MonoBehaviour
 				if(UserPrefs.totalCoins <0)
 				{
 					lastCar();
-					PlayPref.gameState = PlayPref.GameStatus.CarTimeFinished;
+					PlayPref.gameState = PlayPref.GameStatus.outOfCoins;
 				}
 			}   
 		}  
@@ -594,7 +594,7 @@ public partial class CarControl : MonoBehaviour
 				if(UserPrefs.starsArray[UserPrefs.currentLevel]<1)
 				UserPrefs.starsArray[UserPrefs.currentLevel] = 1;
 			}
-			PlayPref.gameState = PlayPref.GameStatus.LevelSuccessfullyCompleted;
+			PlayPref.gameState = PlayPref.GameStatus.levelComplete;
 		 	UserPrefs.currentCarCounter =1;  
 		 	if(UserPrefs.currentLevel ==1 && !UserPrefs.isGettingStarted)
 		 	{

@@ -40,7 +40,7 @@ public partial class LevelSpawing : MonoBehaviour
 	/// </summary>
 	public virtual void Start()
 	{
-		PlayPref.gameState = PlayPref.GameStatus.start;
+		PlayPref.gameState = PlayPref.GameStatus.ready;
 		spawnNextLevel();
 		// The parkingLot field is static, so every instance shares the last spawned lot. The
 		// free-mode trigger relies on Start having run first.

@@ -16,8 +16,8 @@ public class ReverseSoundManager : MonoBehaviour
 
 	public void Update()
 	{
-		// Outside STARTDRIVING and PLAY the beep stays muted.
-		if(PlayPref.gameState == PlayPref.GameStatus.STARTDRIVING || PlayPref.gameState == PlayPref.GameStatus.PLAY) {
+		// Outside ready, the state of driving, the beep stays muted.
+		if(PlayPref.gameState == PlayPref.GameStatus.ready) {
 		audio.mute = false;
 		
 		// Plays only while reversing with sound on; isSoundPaused stops it again on the same

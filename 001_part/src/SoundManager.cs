@@ -20,7 +20,7 @@ public class SoundManager : MonoBehaviour
 
 	public virtual void Update()
 	{
-		if (PlayPref.gameState == PlayPref.GameStatus.menu || PlayPref.gameState == PlayPref.GameStatus.crash)
+		if (PlayPref.gameState == PlayPref.GameStatus.menu || PlayPref.gameState == PlayPref.GameStatus.gameOver)
 			audio.mute = false;
 		if (PlayPref.gameState == PlayPref.GameStatus.levelComplete)
 		{

@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class PlayPref : MonoBehaviour {
 
-	public enum GameStatus {ready = 0, pause, resume, gameOver, normal, quit, levelComplete, rateUs, timeOver, settings, store,cameraAngle,gameOverPre,levelCompletePre,outOfCoins, LEFTREVERSE, RIGHTREVERSE, RETRACTPAN, RESET, menu, start = ready, Started = ready, STARTDRIVING = ready, PLAY = ready, Resume = resume, BackByAdd = resume, GamePaused = pause, Setting = settings, LevelSuccessfullyCompleted = levelComplete, CarCollisionTime = gameOver, crash = gameOver, CarTimeFinished = outOfCoins, TimeOverRideAdd = timeOver};
+	public enum GameStatus {ready = 0, pause, resume, gameOver, normal, quit, levelComplete, rateUs, timeOver, settings, store,cameraAngle,gameOverPre,levelCompletePre,outOfCoins, LEFTREVERSE, RIGHTREVERSE, RETRACTPAN, RESET, menu};
 	public static GameStatus gameState = GameStatus.normal;
 	public static GameStatus prePregameState = GameStatus.normal;
 	

@@ -79,7 +79,7 @@ public class Hud : MonoBehaviour {
 		// instances never count down.
 		if(gameObject.name.Equals("timeLabel")){
 			if(levelTime > 0){
-				if(PlayPref.gameState == PlayPref.GameStatus.Started || PlayPref.gameState == PlayPref.GameStatus.BackByAdd){
+				if(PlayPref.gameState == PlayPref.GameStatus.ready || PlayPref.gameState == PlayPref.GameStatus.resume){
 					// A pending bonus replaces that step's countdown and is cleared so it is added
 					// once. For example, 12.4 s plus a 10 s bonus gives 22.4 s.
 					if(UserPrefs.isTimeNeedToAdd){
@@ -91,12 +91,12 @@ public class Hud : MonoBehaviour {
 						levelTime -= Time.deltaTime;
 					}
 				}
-			}else if(PlayPref.gameState == PlayPref.GameStatus.TimeOverRideAdd && UserPrefs.timeToAddAfterTimeOver > 0){
+			}else if(PlayPref.gameState == PlayPref.GameStatus.timeOver && UserPrefs.timeToAddAfterTimeOver > 0){
 				levelTime += UserPrefs.timeToAddAfterTimeOver;
 				UserPrefs.timeToAddAfterTimeOver = 0;
-				PlayPref.gameState = PlayPref.GameStatus.BackByAdd;	
-			}else if(levelTime <= 0 && PlayPref.gameState != PlayPref.GameStatus.TimeOverRideAdd){
-				if(PlayPref.gameState == PlayPref.GameStatus.Started || PlayPref.gameState == PlayPref.GameStatus.BackByAdd){	
+				PlayPref.gameState = PlayPref.GameStatus.resume;	
+			}else if(levelTime <= 0 && PlayPref.gameState != PlayPref.GameStatus.timeOver){
+				if(PlayPref.gameState == PlayPref.GameStatus.ready || PlayPref.gameState == PlayPref.GameStatus.resume){	
 					if(GameObject.FindGameObjectWithTag("ParkingLotLoading")){
 						Destroy(GameObject.FindGameObjectWithTag("ParkingLotLoading"));	
 					}
@@ -105,9 +105,9 @@ public class Hud : MonoBehaviour {
 					}
 					if(UserPrefs.isFreeDrivingMode){
 						UserPrefs.isTimeoverFreeRide = true;	
-						PlayPref.gameState = PlayPref.GameStatus.TimeOverRideAdd;
+						PlayPref.gameState = PlayPref.GameStatus.timeOver;
 					}else{
-						PlayPref.gameState = PlayPref.GameStatus.TimeOverRideAdd;	
+						PlayPref.gameState = PlayPref.GameStatus.timeOver;	
 					}
 					// Freezes the current car so it stops moving once time is up.
 					removePhysicsFromCurrentCar();
@@ -124,10 +124,10 @@ public class Hud : MonoBehaviour {
 	void Update () {
 		// Only the MenuBtn instance turns Escape into a pause, so one keypress pauses once.
 		// Outside play, Escape is ignored here. Key-down lasts one frame, so it is read in Update.
-		if(PlayPref.gameState == PlayPref.GameStatus.Started || PlayPref.gameState == PlayPref.GameStatus.BackByAdd){
+		if(PlayPref.gameState == PlayPref.GameStatus.ready || PlayPref.gameState == PlayPref.GameStatus.resume){
 			if(Input.GetKeyDown(KeyCode.Escape)){
 				if(gameObject.name.Equals("MenuBtn")){
-					PlayPref.gameState = PlayPref.GameStatus.GamePaused;
+					PlayPref.gameState = PlayPref.GameStatus.pause;
 				}
 			}
 		}
@@ -138,13 +138,13 @@ public class Hud : MonoBehaviour {
 	}//onapppause close
 	
 	/// <summary>
-	/// Clicks act only during play (Started or BackByAdd), and the object's name selects the
+	/// Clicks act only during play (ready or resume), and the object's name selects the
 	/// action.
 	/// </summary>
 	void OnClick(){
-		if(PlayPref.gameState == PlayPref.GameStatus.Started || PlayPref.gameState == PlayPref.GameStatus.BackByAdd){
+		if(PlayPref.gameState == PlayPref.GameStatus.ready || PlayPref.gameState == PlayPref.GameStatus.resume){
 			if(gameObject.name.Equals ("MenuBtn")){
-				PlayPref.gameState = PlayPref.GameStatus.GamePaused;
+				PlayPref.gameState = PlayPref.GameStatus.pause;
 			}
 			if(gameObject.name.Equals("CameraBtn")){
 				isCameraControlPanelVisible = !isCameraControlPanelVisible;	
@@ -157,7 +157,7 @@ public class Hud : MonoBehaviour {
 				}
 			}
 			if(gameObject.name.Equals("SettingBtn")){
-				PlayPref.gameState = PlayPref.GameStatus.Setting;
+				PlayPref.gameState = PlayPref.GameStatus.settings;
 			}
 			// Runs on every click during play but acts only when this object is one of the camera
 			// buttons.
@@ -175,7 +175,7 @@ public class Hud : MonoBehaviour {
 	}//timeSetter close
 	
 	private void remainingCarSetter(){
-		if(PlayPref.gameState == PlayPref.GameStatus.Started || PlayPref.gameState == PlayPref.GameStatus.BackByAdd){	
+		if(PlayPref.gameState == PlayPref.GameStatus.ready || PlayPref.gameState == PlayPref.GameStatus.resume){	
 			int noOfCars = 0;
 			if(UserPrefs.isFreeDrivingMode){
 				if(noOfParkCars != UserPrefs.noOfParkedCars){
