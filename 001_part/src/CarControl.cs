@@ -50,7 +50,7 @@ public partial class CarControl : MonoBehaviour
     public static GameObject soundManagerScript;
 
 	public LevelSpawing levelSpawing;
-	public SmoothFollow myScript;
+	public SmoothFollow smoothFollow;
 	public GameCenterSingleton gamecenter;
 	bool isParkingCompeleteFreeDriving;
 	
@@ -62,7 +62,7 @@ public partial class CarControl : MonoBehaviour
 		UserPrefs.isCarPhysicsNeedToRemoved = false;
 		soundManagerScript = GameObject.Find("SoundManager");
 		levelSpawing = (LevelSpawing)Camera.main.GetComponent("LevelSpawing");
-		myScript = (SmoothFollow)Camera.main.GetComponent("SmoothFollow");
+		smoothFollow = (SmoothFollow)Camera.main.GetComponent("SmoothFollow");
 		if(UserPrefs.isFreeDrivingMode)
 			levelSpawing.onTriggerParkingPositionFreeMode();
 		else
@@ -269,8 +269,8 @@ public partial class CarControl : MonoBehaviour
 	public virtual void OnTriggerStay(Collider collisionInfo)
 	{
 		float limousineBase = 5;
-		float cadillacBase = 11.5f;
-		float mercedesBase=9;
+		float fordBase = 11.5f;
+		float hummerBase=9;
 		int car =0;
 		if(!isParkingLotIndicator)
 		{	
@@ -289,16 +289,16 @@ public partial class CarControl : MonoBehaviour
 		if(car<=3)
 		difference = (int)limousineBase;
 		else if(car==4)
-		difference = (int)cadillacBase;	
+		difference = (int)fordBase;	
 		else if(car==5)
-		difference = (int)mercedesBase;
+		difference = (int)hummerBase;
 			
 		// Headings are compared ignoring direction: above 110 degrees the gap is folded with
 		// 180-angle, so a car facing either way along the bay counts. Example: bay at 90, car at
 		// 265 gives 175, folded to 5, which passes the 15 degree test.
-		float par =Mathf.Abs( LevelSpawing.parkingLot.eulerAngles.y);
-		float car1 = Mathf.Abs(this.gameObject.transform.eulerAngles.y);
-		float angle = Mathf.Abs(par-car1);
+		float lotHeading =Mathf.Abs( LevelSpawing.parkingLot.eulerAngles.y);
+		float carHeading = Mathf.Abs(this.gameObject.transform.eulerAngles.y);
+		float angle = Mathf.Abs(lotHeading-carHeading);
 		// A gap above 180 is first taken the short way round: bay at 0, car at 340 gives 20.
 		if(angle>180)
 		angle = 360-angle;
@@ -321,8 +321,8 @@ public partial class CarControl : MonoBehaviour
 		 // than 0.005 since the previous OnTriggerStay call, i.e. it is standing still in the bay.
 		 if(distance< difference)
 		 {
-	 		float parkingPoint = Vector3.Distance(preCarPostion,this.gameObject.transform.position);
-	 		if(parkingPoint< 0.005f)
+	 		float distanceMoved = Vector3.Distance(preCarPostion,this.gameObject.transform.position);
+	 		if(distanceMoved< 0.005f)
 	 		parkingComplete();
 		}  
 	 	preCarPostion = this.gameObject.transform.position;
@@ -478,34 +478,34 @@ public partial class CarControl : MonoBehaviour
 			car = UserPrefs.freePreCar;
 		else
 			car = UserPrefs.carsOrder[UserPrefs.currentLevel,UserPrefs.currentCarCounter];
-		CarControl Backphevx = null;
+		CarControl carControl = null;
 		Debug.Log("ISKinemetics True");
 		if(car==1)
 		{
-			Backphevx = (CarControl) GameObject.FindGameObjectWithTag("Lemozine").GetComponent("CarControl");
+			carControl = (CarControl) GameObject.FindGameObjectWithTag("Lemozine").GetComponent("CarControl");
 			GameObject.FindGameObjectWithTag("Lemozine").rigidbody.isKinematic = true;
 		}
 		else if(car==2)
 		{
-			Backphevx = (CarControl) GameObject.FindGameObjectWithTag("caddlac").GetComponent("CarControl");
+			carControl = (CarControl) GameObject.FindGameObjectWithTag("caddlac").GetComponent("CarControl");
 			GameObject.FindGameObjectWithTag("caddlac").rigidbody.isKinematic = true;
 		}
 		else if(car==3)
 		{
-			Backphevx = (CarControl) GameObject.FindGameObjectWithTag("marcedize").GetComponent("CarControl");
+			carControl = (CarControl) GameObject.FindGameObjectWithTag("marcedize").GetComponent("CarControl");
 			GameObject.FindGameObjectWithTag("marcedize").rigidbody.isKinematic = true;
 		}
 		else if(car==4)
 		{
-			Backphevx = (CarControl) GameObject.FindGameObjectWithTag("ford").GetComponent("CarControl");
+			carControl = (CarControl) GameObject.FindGameObjectWithTag("ford").GetComponent("CarControl");
 			GameObject.FindGameObjectWithTag("ford").rigidbody.isKinematic = true;
 		}
 		else if(car==5)
 		{
-			Backphevx = (CarControl) GameObject.FindGameObjectWithTag("hammer").GetComponent("CarControl");
+			carControl = (CarControl) GameObject.FindGameObjectWithTag("hammer").GetComponent("CarControl");
 			GameObject.FindGameObjectWithTag("hammer").rigidbody.isKinematic = true;
 		}
-		Destroy(Backphevx);
+		Destroy(carControl);
 	}
 	
 	public virtual void parkingComplete()
@@ -525,8 +525,8 @@ public partial class CarControl : MonoBehaviour
 			levelSpawing.onTriggerParkingPositionFreeMode();
 			changeTagOfPreEmptyCar();
 			
-			SmoothFollow myScript = (SmoothFollow)Camera.main.GetComponent("SmoothFollow");
-			myScript.onTriggerCarPositionFreeDriving();
+			SmoothFollow smoothFollow = (SmoothFollow)Camera.main.GetComponent("SmoothFollow");
+			smoothFollow.onTriggerCarPositionFreeDriving();
 			// Guards against counting one park repeatedly while the car stays in the trigger.
 			// Enter and exit reset it.
 			if(!isParkingCompeleteFreeDriving)
@@ -556,8 +556,8 @@ public partial class CarControl : MonoBehaviour
 			LevelSpawing levelSpawing = (LevelSpawing)Camera.main.GetComponent("LevelSpawing");
 			levelSpawing.onTriggerParkingPosition();
 			
-			SmoothFollow myScript = (SmoothFollow)Camera.main.GetComponent("SmoothFollow");
-			myScript.onTriggerCarPosition();
+			SmoothFollow smoothFollow = (SmoothFollow)Camera.main.GetComponent("SmoothFollow");
+			smoothFollow.onTriggerCarPosition();
 			UserPrefs.coinsEarnedThisLevel +=10; //need to give coins for every park
 			UserPrefs.totalCoins +=10;
 			UserPrefs.noOfCoinsEarned +=10;
@@ -578,13 +578,13 @@ public partial class CarControl : MonoBehaviour
 			// Example: 120 gives 3 stars at 60 or more, 2 at 30 or more, else 1. A rating is never
 			// lowered.
 			int currentTime = UserPrefs.currentLevelCompleteTime;
-			int timeArray = UserPrefs.timesArray[UserPrefs.currentLevel];
-			if(currentTime >= timeArray/2)
+			int levelTime = UserPrefs.timesArray[UserPrefs.currentLevel];
+			if(currentTime >= levelTime/2)
 			{
 				if(UserPrefs.starsArray[UserPrefs.currentLevel]<3)
 				UserPrefs.starsArray[UserPrefs.currentLevel] = 3;
 			}
-			else if(currentTime >= timeArray/4)
+			else if(currentTime >= levelTime/4)
 			{
 				if(UserPrefs.starsArray[UserPrefs.currentLevel]<2)
 				UserPrefs.starsArray[UserPrefs.currentLevel] = 2;

@@ -9,7 +9,7 @@ public partial class LevelSpawing : MonoBehaviour {
     /// level, leaves parkingLot where and how it was. Each level branch uses separate ifs rather
     /// than else-ifs; only one can match because the car counter holds a single value.
     /// </summary>
-    public virtual void setParkingLostPositionsForEpisode1()
+    public virtual void setParkingLotPositionsForEpisode1()
     {
         
         // Each branch writes the position in three steps: x, then y, then z. Each step copies the

@@ -9,7 +9,7 @@ public partial class LevelSpawing : MonoBehaviour {
 	/// currentLevel. Within a level, currentCarCounter picks the spot, and the branch for the
 	/// highest counter catches every larger value.
 	/// </summary>
-	public virtual void setParkingLostPositionsForEpisode2 () {
+	public virtual void setParkingLotPositionsForEpisode2 () {
 		// Each branch sets x, then y, then z in three separate assignments. Every assignment
 		// copies the other two axes from the current position, so the order does not change the
 		// result. Here the lot ends at (75.7, -0.5, 33.5) whatever its earlier x, y and z were.

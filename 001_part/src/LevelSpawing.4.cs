@@ -4,7 +4,7 @@ public partial class LevelSpawing : MonoBehaviour
 {
 
 	/// <summary>
-	/// Places parkingLot for the current level of episode 3 and the lost car now being sought, then
+	/// Places parkingLot for the current level of episode 3 and the car now being driven, then
 	/// logs the level index. The level index is UserPrefs.currentLevel %
 	/// UserPrefs.levelsPerEpisode. The car index is UserPrefs.currentCarCounter. Each branch writes
 	/// x, y and z as absolute world coordinates, so the earlier position never carries over.
@@ -12,7 +12,7 @@ public partial class LevelSpawing : MonoBehaviour
 	/// current orientation. The final facing therefore depends on how the lot was rotated before
 	/// this call, and calling the method twice can add up turns.
 	/// </summary>
-	public virtual void setParkingLostPositionsForEpisode3 ()
+	public virtual void setParkingLotPositionsForEpisode3 ()
 	{
 		// Only remainders 1 through 23 have their own branch. Any other remainder goes to the
 		// final else: 0, anything above 23, or a negative value when currentLevel is negative. For

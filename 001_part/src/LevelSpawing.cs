@@ -235,11 +235,11 @@ public partial class LevelSpawing : MonoBehaviour
 		// Any episode other than 1 or 2, including out-of-range values, uses the episode 3
 		// positions.
 		if (UserPrefs.episode == 1)
-			setParkingLostPositionsForEpisode1();
+			setParkingLotPositionsForEpisode1();
 		else if (UserPrefs.episode == 2)
-			setParkingLostPositionsForEpisode2();
+			setParkingLotPositionsForEpisode2();
 		else
-			setParkingLostPositionsForEpisode3();
+			setParkingLotPositionsForEpisode3();
 	}
 	public virtual void onTriggerParkingPositionFreeMode()
 	{

@@ -139,30 +139,30 @@ public class SmoothFollow : MonoBehaviour {
 			isCameraMoving = true;
 		}
 		
-		CarControl _obj = null;
+		CarControl carControl = null;
 			
 		if(preCarVal == 1){
-			_obj = (CarControl)GameObject.FindGameObjectWithTag("Lemozine").GetComponent("CarControl");
+			carControl = (CarControl)GameObject.FindGameObjectWithTag("Lemozine").GetComponent("CarControl");
 			// Once kinematic, the parked car is no longer moved by physics or collisions.
 			GameObject.FindGameObjectWithTag("Lemozine").rigidbody.isKinematic = true;
 		}else if(preCarVal == 2){
-			_obj = (CarControl)GameObject.FindGameObjectWithTag("caddlac").GetComponent("CarControl");
+			carControl = (CarControl)GameObject.FindGameObjectWithTag("caddlac").GetComponent("CarControl");
 			GameObject.FindGameObjectWithTag("caddlac").rigidbody.isKinematic = true;
 		}else if(preCarVal == 3){
-			_obj = (CarControl)GameObject.FindGameObjectWithTag("marcedize").GetComponent("CarControl");
+			carControl = (CarControl)GameObject.FindGameObjectWithTag("marcedize").GetComponent("CarControl");
 			GameObject.FindGameObjectWithTag("marcedize").rigidbody.isKinematic = true;
 		}else if(preCarVal == 4){
-			_obj = (CarControl)GameObject.FindGameObjectWithTag("ford").GetComponent("CarControl");
+			carControl = (CarControl)GameObject.FindGameObjectWithTag("ford").GetComponent("CarControl");
 			GameObject.FindGameObjectWithTag("ford").rigidbody.isKinematic = true;
 		}else{
-			_obj = (CarControl)GameObject.FindGameObjectWithTag("hammer").GetComponent("CarControl");
+			carControl = (CarControl)GameObject.FindGameObjectWithTag("hammer").GetComponent("CarControl");
 			GameObject.FindGameObjectWithTag("hammer").rigidbody.isKinematic = true;
 		}
 		
 		// Destroy takes effect at the end of the frame, after the pan has started.
 		StartCoroutine(transition());
 		
-		Destroy(_obj);
+		Destroy(carControl);
 		
 		UserPrefs.currentCameraControl = 3;
 		UserPrefs.isCameraControlSelected = false;
@@ -346,28 +346,28 @@ public class SmoothFollow : MonoBehaviour {
 	}
 
 	public void onTriggerCarPositionFreeDriving(){
-		CarControl _obj = null;
+		CarControl carControl = null;
 		
 		if(freeModePreCar == 1){
-			_obj = (CarControl)GameObject.FindGameObjectWithTag("Lemozine").GetComponent("CarControl");
+			carControl = (CarControl)GameObject.FindGameObjectWithTag("Lemozine").GetComponent("CarControl");
 			GameObject.FindGameObjectWithTag("Lemozine").rigidbody.isKinematic = true;
 			// Retagging stops later tag lookups from finding this parked car if the same model
 			// comes up again.
 			GameObject.FindGameObjectWithTag("Lemozine").tag = "ParkingCompleted";
 		}else if(freeModePreCar == 2){
-			_obj = (CarControl)GameObject.FindGameObjectWithTag("caddlac").GetComponent("CarControl");
+			carControl = (CarControl)GameObject.FindGameObjectWithTag("caddlac").GetComponent("CarControl");
 			GameObject.FindGameObjectWithTag("caddlac").rigidbody.isKinematic = true;
 			GameObject.FindGameObjectWithTag("caddlac").tag = "ParkingCompleted";
 		}else if(freeModePreCar == 3){
-			_obj = (CarControl)GameObject.FindGameObjectWithTag("marcedize").GetComponent("CarControl");
+			carControl = (CarControl)GameObject.FindGameObjectWithTag("marcedize").GetComponent("CarControl");
 			GameObject.FindGameObjectWithTag("marcedize").rigidbody.isKinematic = true;
 			GameObject.FindGameObjectWithTag("marcedize").tag = "ParkingCompleted";
 		}else if(freeModePreCar == 4){
-			_obj = (CarControl)GameObject.FindGameObjectWithTag("ford").GetComponent("CarControl");
+			carControl = (CarControl)GameObject.FindGameObjectWithTag("ford").GetComponent("CarControl");
 			GameObject.FindGameObjectWithTag("ford").rigidbody.isKinematic = true;
 			GameObject.FindGameObjectWithTag("ford").tag = "ParkingCompleted";
 		}else{
-			_obj = (CarControl)GameObject.FindGameObjectWithTag("hammer").GetComponent("CarControl");
+			carControl = (CarControl)GameObject.FindGameObjectWithTag("hammer").GetComponent("CarControl");
 			GameObject.FindGameObjectWithTag("hammer").rigidbody.isKinematic = true;
 			GameObject.FindGameObjectWithTag("hammer").tag = "ParkingCompleted";
 		}
@@ -375,7 +375,7 @@ public class SmoothFollow : MonoBehaviour {
 		
 		StartCoroutine(transition());
 		
-		Destroy(_obj);
+		Destroy(carControl);
 		
 		// Integer Random.Range excludes 6, giving 1–5. Since 4 becomes 2, model 4 never appears
 		// and model 2 is twice as likely.

@@ -30,7 +30,7 @@ public class Hud : MonoBehaviour {
 	
 	private UIPanel cameraControlsPanel;
 	
-	private int x1;
+	private int secondsLeft;
 	
 	private bool isCameraControlPanelVisible;
 	
@@ -169,9 +169,9 @@ public class Hud : MonoBehaviour {
 	private void timeSetter(){
 		// The cast truncates toward zero: 12.9 s shows 12 and -0.3 s shows 0. The same whole
 		// seconds are stored as the completion time.
-		x1 = (int)levelTime;
-		UserPrefs.currentLevelCompleteTime = x1;
-		timeLabel.text = x1 + string.Empty;
+		secondsLeft = (int)levelTime;
+		UserPrefs.currentLevelCompleteTime = secondsLeft;
+		timeLabel.text = secondsLeft + string.Empty;
 	}//timeSetter close
 	
 	private void remainingCarSetter(){
@@ -195,16 +195,15 @@ public class Hud : MonoBehaviour {
 	
 	
 	private void coinsEarnedSetters(){
-		int x1 = UserPrefs.totalCoins;
+		int coins = UserPrefs.totalCoins;
 		// A negative total is a fine and is shown with the fine icon as its absolute value, so -25
 		// shows 25.
-		if(x1>=0){
+		if(coins>=0){
 			coinSprite.spriteName = "coins-earned-icons";
-			coinsEarnedLabel.text = x1 + string.Empty;
+			coinsEarnedLabel.text = coins + string.Empty;
 		}else{
 			coinSprite.spriteName = "fine-paid-icon";
-			int y1 = x1*(-1);
-			coinsEarnedLabel.text = y1 + string.Empty;
+			coinsEarnedLabel.text = -coins + string.Empty;
 		}
 	}//coinsEarnedSetters
 	
@@ -379,24 +378,24 @@ public class Hud : MonoBehaviour {
 	
 	private void removePhysicsFromCurrentCar(){
 		Debug.Log("Physics removed");
-		int x1 = 0;
+		int cartype = 0;
 		// The current car comes from freePreCar in free mode, otherwise from carsOrder[level,
 		// carCounter]. Ids 1 to 5 map to a tagged car, and any other id leaves physics untouched.
 		if(UserPrefs.isFreeDrivingMode){
-			x1 = UserPrefs.freePreCar;
+			cartype = UserPrefs.freePreCar;
 		}else{
-			x1 = UserPrefs.carsOrder[UserPrefs.currentLevel,UserPrefs.currentCarCounter];
+			cartype = UserPrefs.carsOrder[UserPrefs.currentLevel,UserPrefs.currentCarCounter];
 		}
 		
-		if(x1 == 1){
+		if(cartype == 1){
 			GameObject.FindGameObjectWithTag("Lemozine").rigidbody.isKinematic = true;
-		}else if(x1 == 2){
+		}else if(cartype == 2){
 			GameObject.FindGameObjectWithTag("caddlac").rigidbody.isKinematic = true;
-		}else if(x1 == 3){
+		}else if(cartype == 3){
 			GameObject.FindGameObjectWithTag("marcedize").rigidbody.isKinematic = true;
-		}else if(x1 == 4){
+		}else if(cartype == 4){
 			GameObject.FindGameObjectWithTag("ford").rigidbody.isKinematic = true;
-		}else if(x1 == 5){
+		}else if(cartype == 5){
 			GameObject.FindGameObjectWithTag("hammer").rigidbody.isKinematic = true;
 		}
 	}//close
