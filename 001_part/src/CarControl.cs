@@ -144,7 +144,7 @@ public partial class CarControl : MonoBehaviour
 			else if(UserPrefs.accelerometerFactor==1)
 			steer_max = (int)( Steer.maxMovementTimer/1.2f * Mathf.Clamp(Input.acceleration.x,-0.7f,0.7f) * STEER_Constant) ;
 			else
-			steer_max = 30 ;
+			steer_max = STEER_Constant ;
 			// A left input gives a negative limit, so it is flipped to a magnitude, which the
 			// clamps below need.
 			if(steer_max<0)
@@ -241,8 +241,8 @@ public partial class CarControl : MonoBehaviour
 				frontWheel1.steerAngle = -1*steer_max;			
 			}
 			frontWheel2.steerAngle = frontWheel1.steerAngle;
-			wheelFL.localEulerAngles = wheelFL.localEulerAngles = new Vector3( wheelFL.localEulerAngles.x, frontWheel1.steerAngle , wheelFL.localEulerAngles.z);
-			wheelFR.localEulerAngles = wheelFR.localEulerAngles = new Vector3( wheelFR.localEulerAngles.x  , frontWheel2.steerAngle, wheelFR.localEulerAngles.z);
+			wheelFL.localEulerAngles = new Vector3( wheelFL.localEulerAngles.x, frontWheel1.steerAngle , wheelFL.localEulerAngles.z);
+			wheelFR.localEulerAngles = new Vector3( wheelFR.localEulerAngles.x  , frontWheel2.steerAngle, wheelFR.localEulerAngles.z);
 			// rpm*6 turns revolutions per minute into degrees per second (360/60).
 			wheelFR.Rotate(frontWheel2.rpm*6*Time.deltaTime,0,0);
 			wheelFL.Rotate(frontWheel1.rpm*6*Time.deltaTime,0,0);

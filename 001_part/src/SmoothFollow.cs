@@ -63,7 +63,7 @@ public class SmoothFollow : MonoBehaviour {
 		}
 		
 		// Start in view 3 with no pending selection, so Update applies no stale pick.
-		UserPrefs.currentCameraControl = 3;
+		UserPrefs.currentCameraControl = Hud.BOTTOM;
 		UserPrefs.isCameraControlSelected = false;
 		resetMainCamera();
 	}
@@ -164,7 +164,7 @@ public class SmoothFollow : MonoBehaviour {
 		
 		Destroy(carControl);
 		
-		UserPrefs.currentCameraControl = 3;
+		UserPrefs.currentCameraControl = Hud.BOTTOM;
 		UserPrefs.isCameraControlSelected = false;
 		resetMainCamera();
 	}
@@ -214,23 +214,23 @@ public class SmoothFollow : MonoBehaviour {
 	/// Views are 1–9; other values change nothing.
 	/// </summary>
 	public void SetCameraAngle(){
-		if(UserPrefs.currentCameraControl == 1){
+		if(UserPrefs.currentCameraControl == Hud.TOP){
 			setTopCameraView();
-		}else if(UserPrefs.currentCameraControl == 2){
+		}else if(UserPrefs.currentCameraControl == Hud.CENTER){
 			setCenterCameraView();
-		}else if(UserPrefs.currentCameraControl == 3){
+		}else if(UserPrefs.currentCameraControl == Hud.BOTTOM){
 			setBottomCameraView();
-		}else if(UserPrefs.currentCameraControl == 4){
+		}else if(UserPrefs.currentCameraControl == Hud.TOP_LEFT){
 			setTopLeftCameraView();
-		}else if(UserPrefs.currentCameraControl == 5){
+		}else if(UserPrefs.currentCameraControl == Hud.TOP_RIGHT){
 			setTopRightCameraView();
-		}else if(UserPrefs.currentCameraControl == 6){
+		}else if(UserPrefs.currentCameraControl == Hud.CENTER_LEFT){
 			setCenterLeftCameraView();
-		}else if(UserPrefs.currentCameraControl == 7){
+		}else if(UserPrefs.currentCameraControl == Hud.CENTER_RIGHT){
 			setCenterRightCameraView();
-		}else if(UserPrefs.currentCameraControl == 8){
+		}else if(UserPrefs.currentCameraControl == Hud.BOTTOM_LEFT){
 			setBottomLeftCameraView();
-		}else if(UserPrefs.currentCameraControl == 9){
+		}else if(UserPrefs.currentCameraControl == Hud.BOTTOM_RIGHT){
 			setBottomRightCameraView();
 		}
 	}
@@ -288,7 +288,7 @@ public class SmoothFollow : MonoBehaviour {
 	/// with the third-episode angle.
 	/// </summary>
 	public void SetSmoothFollowDistanceAndHeight(float h, float d){
-		if(UserPrefs.currentCameraControl != 2){
+		if(UserPrefs.currentCameraControl != Hud.CENTER){
 			if(UserPrefs.is3rdEpisodeAngleChange){
 				height = 10;
 			}else{
@@ -409,7 +409,7 @@ public class SmoothFollow : MonoBehaviour {
 			isCameraMoving = true;
 		}
 		
-		UserPrefs.currentCameraControl = 3;
+		UserPrefs.currentCameraControl = Hud.BOTTOM;
 		UserPrefs.isCameraControlSelected = false;
 	}
 }

@@ -12,7 +12,7 @@ public static class UserPrefs {
 	public static int currentLevel = 1;
 	public static int currentCarCounter = 1;
 	public static int episode = 1;
-	public static int currentCameraControl = 3;
+	public static int currentCameraControl = Hud.BOTTOM;
 	public static int currentLevelCompleteTime;
 	public static int coinsEarnedThisLevel;
 	public static int coinsFinedThisLevel;
