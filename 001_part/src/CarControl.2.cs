@@ -10,7 +10,7 @@ public partial class CarControl : MonoBehaviour
 	public virtual void setCarsPositionForEpisode1()
 	{
 		// The level number inside the episode is currentLevel modulo levelsPerEpisode. With
-		// levelsPerEpisode of 30, level 31 maps to 1, and level 30 maps to 0, which takes the
+		// levelsPerEpisode of 24, level 25 maps to 1, and level 24 maps to 0, which takes the
 		// default branch at the end. C# keeps the sign of the left operand, so a negative
 		// currentLevel gives a negative remainder and also lands in the default branch. A
 		// levelsPerEpisode of zero throws DivideByZeroException.

@@ -179,8 +179,8 @@ public class SmoothFollow : MonoBehaviour {
 	    Vector3 startingPos = transform.position;
 	    Vector3 endPos = new Vector3(startingPos.x,startingPos.y +15,startingPos.z);
 	    while(t < 1.0f ){
-	        // At 60 fps, time scale 1 and duration 2.5, t gains about 0.0067 per frame, so the
-	        // phase takes about 150 frames. Lerp clamps any overshoot past 1.
+	        // At 60 fps, time scale 1 and duration 1, t gains about 0.0167 per frame, so the
+	        // phase takes about 60 frames. Lerp clamps any overshoot past 1.
 	        t += Time.deltaTime * (Time.timeScale/transitionDuration);
 	        transform.position = Vector3.Lerp(startingPos, endPos, t);
 	        yield return null;
