@@ -102,8 +102,6 @@ public class Hud : MonoBehaviour {
 					}
 					if(UserPrefs.isFreeDrivingMode){
 						setFreeModeHighScore();
-					}
-					if(UserPrefs.isFreeDrivingMode){
 						UserPrefs.isTimeoverFreeRide = true;	
 						PlayPref.gameState = PlayPref.GameStatus.timeOver;
 					}else{
